@@ -1,6 +1,7 @@
 using System;
 using MsiDemo;
 using System.Diagnostics;
+using System.IO;
 
 using NUnit.Framework;
 
@@ -41,6 +42,7 @@ namespace Tests
             Assertion.AssertEquals("Bad Initialization", 4, theClass.TheSecondInt);
             Assertion.AssertEquals("Bad Initialization", "Scary", theClass.AString);
             Trace.WriteLine(theClass.BuildAPhrase());
+            Assertion.AssertEquals("Bad phrase", "LibClass: 8 * 4 = 32 and the secret word or phrase is: Scary", theClass.BuildAPhrase());
 
         }
 		[Test]
@@ -62,7 +64,22 @@ namespace Tests
 			Assertion.AssertEquals("Bad Initialization", 9, theClass.TheSecondInt);
 			Assertion.AssertEquals("Bad Initialization", "Goodbye", theClass.AString);
 			Trace.WriteLine(theClass.BuildAPhrase());
+			Assertion.AssertEquals("Bad phrase", "LibClassChild: 5 + 9 = 14 and the secret word or phrase is: Goodbye", theClass.BuildAPhrase());
 
+		}
+		[Test]
+		public void TestProgram()
+		{
+			// Runs DemoApp as the program is started, with no input for its closing ReadLine.
+			TextReader oldIn = Console.In;
+			TextWriter oldOut = Console.Out;
+			StringWriter output = new StringWriter();
+			Console.SetIn(new StringReader(""));
+			Console.SetOut(output);
+			typeof(LibClass).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+			Console.SetIn(oldIn);
+			Console.SetOut(oldOut);
+			Assertion.AssertEquals("Bad program output", true, output.ToString().IndexOf("LibClass: 23 * 15 = 345 and the secret word or phrase is: Labrador") >= 0);
 		}
 	}
 }
